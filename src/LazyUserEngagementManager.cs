@@ -1,0 +1,6 @@
+namespace Elmetra
+{
+    public class LazyUserEngagementManager : IUserEngagementManager
+    {
+    }
+}
