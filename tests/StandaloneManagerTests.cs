@@ -1,5 +1,3 @@
-using System;
-using UnityEngine;
 using Xunit;
 
 namespace Elmetra
@@ -23,14 +21,14 @@ namespace Elmetra
         [Fact]
         public void SavesUnderPersistentDataPath()
         {
-            Assert.Equal(Application.persistentDataPath + "/Save/", _manager.GetSaveFolderPath());
+            Assert.Equal(UnityEngine.Application.persistentDataPath + "/Save/", _manager.GetSaveFolderPath());
             Assert.True(_manager.AllowSubdirectories());
         }
 
         [Fact]
         public void ProfileNameIsRefused()
         {
-            Assert.Throws<NotImplementedException>(() => _manager.GetProfileName());
+            Assert.Throws<System.NotImplementedException>(() => _manager.GetProfileName());
         }
 
         [Fact]
